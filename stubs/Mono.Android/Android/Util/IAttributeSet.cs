@@ -1,0 +1,6 @@
+// Stand-in for Android's AttributeSet.
+namespace Android.Util {
+
+	public interface IAttributeSet : global::Android.Runtime.IJavaObject {
+	}
+}
