@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Android.Content;
+using Android.Runtime;
 using Android.Views;
 using PelveLia.HoloColorPicker;
 using Xunit;
@@ -22,6 +23,31 @@ namespace PelveLia.HoloColorPicker.Tests {
 		{
 			Screen.Touch (view, MotionEventActions.Down, x, y);
 			Screen.Touch (view, MotionEventActions.Up, x, y);
+		}
+
+		class MyPicker : ColorPicker {
+			public readonly List<int> Seen = new List<int> ();
+
+			public MyPicker (Context context) : base (context)
+			{
+			}
+
+			public override void SetNewCenterColor (int color)
+			{
+				Seen.Add (color);
+				base.SetNewCenterColor (color);
+			}
+		}
+
+		/// <summary>
+		/// A view made on the Java side, as a layout inflater would, then wrapped.
+		/// </summary>
+		View JavaMade (string jniClassName)
+		{
+			const string ctor = "(Landroid/content/Context;)V";
+			var handle = JNIEnv.StartCreateInstance (jniClassName, ctor, new JValue (context.Handle));
+			JNIEnv.FinishCreateInstance (handle, ctor, new JValue (context.Handle));
+			return Java.Lang.Object.GetObject<View> (handle, JniHandleOwnership.TransferLocalRef);
 		}
 
 		class ChangedListener : Java.Lang.Object, ColorPicker.IOnColorChangedListener {
@@ -214,6 +240,25 @@ namespace PelveLia.HoloColorPicker.Tests {
 			picker.OnColorSelectedListener = null;
 			Tap (picker, 150, 26);
 			Assert.Equal (new [] { C (0xFF00FFFF) }, selected.Colors);
+		}
+
+		[Fact]
+		public void JavaMadeViewsAreWrappedAsTheirRegisteredClasses ()
+		{
+			var picker = Assert.IsType<ColorPicker> (JavaMade ("com/pelvelia/holocolorpicker/ColorPicker"));
+			picker.AddOpacityBar (Assert.IsType<OpacityBar> (JavaMade ("com/pelvelia/holocolorpicker/OpacityBar")));
+			Assert.True (picker.HasOpacityBar);
+			Assert.IsType<SVBar> (JavaMade ("com/pelvelia/holocolorpicker/SVBar"));
+			Assert.Same (picker, Java.Lang.Object.GetObject<View> (picker.Handle, JniHandleOwnership.DoNotTransfer));
+		}
+
+		[Fact]
+		public void JavaReachesASubclassOverride ()
+		{
+			var picker = new MyPicker (context);
+			Tap (picker, 26, 150);
+			Assert.Equal (new [] { C (0xFF00FFFF) }, picker.Seen);
+			Assert.Equal (C (0xFF00FFFF), picker.Color);
 		}
 	}
 }
