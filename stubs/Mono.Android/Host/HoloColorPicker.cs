@@ -1,6 +1,6 @@
 // Stand-in for the bound Java library com/pelvelia/holocolorpicker: the picker, its four bars and
-// its two listener interfaces as classes of the stand-in's Java VM, written from the binding's
-// callers (see README.md). Colours are packed ARGB ints.
+// its two listener interfaces as classes of the stand-in's Java VM, written from the binding's callers.
+// Colours are packed ARGB ints.
 using System;
 
 namespace Android.Host {
