@@ -70,9 +70,8 @@ namespace Android.Runtime {
 		/// </summary>
 		public static unsafe void CallVoidMethod (IntPtr obj, IntPtr jmethod, JValue* parms)
 		{
-			var self = JavaVM.Deref (obj);
 			var key = JavaVM.MethodKey (jmethod);
-			JavaVM.Call (self, self.Class, key, JavaVM.Arguments (key, (long*) parms));
+			JavaVM.CallVirtual (JavaVM.Deref (obj), key, JavaVM.Arguments (key, (long*) parms));
 		}
 	}
 }

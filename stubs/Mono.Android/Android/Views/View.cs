@@ -27,8 +27,7 @@ namespace Android.Views {
 		/// </summary>
 		public static void Touch (View view, MotionEventActions action, float x, float y)
 		{
-			var obj = JavaVM.Deref (view.Handle);
-			JavaVM.Call (obj, obj.Class, "onTouchEvent.(IFF)Z", new object [] { (int) action, x, y });
+			JavaVM.CallVirtual (JavaVM.Deref (view.Handle), "onTouchEvent.(IFF)Z", (int) action, x, y);
 		}
 	}
 }
